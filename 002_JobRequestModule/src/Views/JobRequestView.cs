@@ -1,0 +1,29 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using JobRequestModule.ViewModels;
+using Microsoft.Practices.Prism.Regions;
+using Microsoft.Practices.Unity;
+
+namespace JobRequestModule.Views
+{
+    public partial class JobRequestView : UserControl
+    {
+        public JobRequestView(IRegionManager _regionManager, IUnityContainer _container)
+        {
+            InitializeComponent();
+
+            // The view model is built here rather than resolved, so its services are set by hand
+            // below.
+            DataContext = new JobRequestViewModel();
+
+            (this.DataContext as JobRequestViewModel).Container = _container;
+            (this.DataContext as JobRequestViewModel).MyRegionManager = _regionManager;
+            // Attaches the region manager to the content control so regions declared inside it are
+            // found.
+            RegionManager.SetRegionManager(this.contentControl, (this.DataContext as JobRequestViewModel).MyRegionManager);
+        }
+
+    }
+}
