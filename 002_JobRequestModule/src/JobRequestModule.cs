@@ -5,7 +5,7 @@ using System.Windows.Media.Animation;
 using JobRequestModule.Views;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace JobRequestModule
 {

@@ -1,7 +1,7 @@
 using Microsoft.Practices.Prism.Modularity;
 using MainJobModule.Views;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace MainJobModule
 {

@@ -6,7 +6,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Telerik.Windows.Controls;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using JobRequestModule.Views;
 
 namespace JobRequestModule.ViewModels

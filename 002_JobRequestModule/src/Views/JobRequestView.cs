@@ -4,7 +4,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using JobRequestModule.ViewModels;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace JobRequestModule.Views
 {
