@@ -29,11 +29,6 @@ namespace Microsoft.Practices.Prism.Regions
     {
         object activeView;
 
-        public Region()
-        {
-            Views.CollectionChanged += (sender, e) => Changed?.Invoke();
-        }
-
         internal event Action Changed;
 
         public ObservableCollection<object> Views { get; } = new ObservableCollection<object>();
@@ -108,13 +103,16 @@ namespace Microsoft.Practices.Prism.Regions
             var items = host as ItemsControl;
             if (items != null)
                 items.ItemsSource = region.Views;
-            region.Changed += () =>
+            Action show = () =>
             {
                 if (items == null)
                     ((ContentControl)host).Content = region.ActiveView;
                 else if (items is Selector)
                     ((Selector)items).SelectedItem = region.ActiveView;
             };
+            region.Changed += show;
+            // After ItemsSource, so that a Selector already holds a new view when it is selected.
+            region.Views.CollectionChanged += (sender, e) => show();
             Regions[regionName] = region;
             List<Func<object>> views;
             if (pendingViews.TryGetValue(regionName, out views))
