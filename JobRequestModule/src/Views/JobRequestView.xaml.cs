@@ -14,15 +14,11 @@ namespace JobRequestModule.Views
         {
             InitializeComponent();
 
-            // The view model is built here rather than resolved, so its services are set by hand
-            // below.
-            DataContext = new JobRequestViewModel();
-
-            (this.DataContext as JobRequestViewModel).Container = _container;
-            (this.DataContext as JobRequestViewModel).MyRegionManager = _regionManager;
+            // The view model is built here rather than resolved, so its services are set by hand.
+            DataContext = new JobRequestViewModel { Container = _container, MyRegionManager = _regionManager };
             // Attaches the region manager to the content control so regions declared inside it are
             // found.
-            RegionManager.SetRegionManager(this.contentControl, (this.DataContext as JobRequestViewModel).MyRegionManager);
+            RegionManager.SetRegionManager(this.contentControl, _regionManager);
         }
 
     }
